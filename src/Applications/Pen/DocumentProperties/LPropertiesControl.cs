@@ -1293,6 +1293,14 @@ namespace Calbelia.Pen.DocumentProperties
 		}
 
 		/// <summary>
+		/// Paints the drop shadow of the preview
+		/// </summary>
+		void OnShadowImagePanelPaint(object sender, PaintEventArgs e)
+		{
+			e.Graphics.FillRectangle( Brushes.DarkGray, m_ShadowImagePanel.ClientRectangle );
+		}
+
+		/// <summary>
 		/// Call this function to update common data
 		/// </summary>
 		void UpdateCommonData()
