@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using Calbelia.Pen.Utils;
 using Xunit;
@@ -16,12 +17,12 @@ namespace Calbelia.Pen.Tests
 			ComboBox combo = new ComboBox();
 			combo.Sorted = true;
 			LActivityHelper helper = new LActivityHelper(ref combo);
-			helper.Fill(new uint[] { (uint)RuleConst.ActivityEnum.NONE, (uint)RuleConst.ActivityEnum.MEETING, (uint)RuleConst.ActivityEnum.CALL });
-			helper.SetSelectedValue((uint)RuleConst.ActivityEnum.MEETING);
-			Assert.Equal("Meeting", combo.Text);
-			Assert.Equal((uint)RuleConst.ActivityEnum.MEETING, helper.GetSelectedValue());
-			helper.SetSelectedValue((uint)RuleConst.ActivityEnum.CALL);
-			Assert.Equal((uint)RuleConst.ActivityEnum.CALL, helper.GetSelectedValue());
+			helper.Fill(new uint[] { (uint)RuleConst.ActivityEnum.VIP, (uint)RuleConst.ActivityEnum.ERRANDS, (uint)RuleConst.ActivityEnum.CALL });
+			helper.SetSelectedValue((uint)RuleConst.ActivityEnum.ERRANDS);
+			Assert.Equal("Errands", combo.Text);
+			Assert.Equal((uint)RuleConst.ActivityEnum.ERRANDS, helper.GetSelectedValue());
+			helper.SetSelectedValue((uint)RuleConst.ActivityEnum.VIP);
+			Assert.Equal((uint)RuleConst.ActivityEnum.VIP, helper.GetSelectedValue());
 			helper.SetNoSelectedValue();
 			Assert.Equal(-1, combo.SelectedIndex);
 			Assert.Equal((uint)RuleConst.ActivityEnum.NONE, helper.GetSelectedValue());
@@ -49,9 +50,15 @@ namespace Calbelia.Pen.Tests
 			picker.Value = new DateTime(2026, 12, 18);
 			Assert.Equal(0, changes);
 			// The user picks another date
-			((DateTimePicker)picker.Controls[0]).Value = new DateTime(2026, 12, 21);
+			DateTimePicker inner = (DateTimePicker)picker.Controls[0];
+			inner.Value = new DateTime(2026, 12, 21);
 			Assert.Equal(1, changes);
 			Assert.Equal(new DateTime(2026, 12, 21), picker.Value);
+			// The user clears the check box with the mouse
+			inner.Checked = false;
+			typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(inner, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+			Assert.Equal(2, changes);
+			Assert.Equal(DateTime.MinValue, picker.Value);
 		}
 	}
 }
