@@ -314,9 +314,9 @@ namespace Calbelia.Pen.DocumentProperties
 		
       private void m_OkButton_Click(object sender, System.EventArgs e)
       {
-         if (m_NeedsValidation == true)
+         if (m_NeedsValidation == true && m_PropertiesCtrl.SaveChanges() == false)
          {
-            m_PropertiesCtrl.SaveChanges();
+            return;
          }
          this.DialogResult = DialogResult.OK; 
          this.Close();

@@ -59,6 +59,25 @@ namespace Calbelia.Pen.Tests
 		}
 
 		[Fact]
+		public void ADocumentWithoutDatesAfterOneWithThemShowsAndSavesNoDates()
+		{
+			using (TestDocument first = new TestDocument())
+			using (TestDocument second = new TestDocument())
+			using (LPropertiesForm form = Open(first))
+			{
+				File.WriteAllText(second.FileName, second.Text.Replace(" tododuedate=\"2026-12-18T00:00:00\" calendardate=\"2026-12-15T00:00:00\"", ""));
+				LDocument doc = new LDocument(second.FileName);
+				LPropertiesControl control = Find<LPropertiesControl>(form, "m_PropertiesCtrl");
+				control.SetDocument(ref doc);
+				control.UpdateData();
+				Assert.Equal(DateTime.MinValue, Find<DatePicker>(form, "m_DueDatePicker").Value);
+				Assert.Equal(DateTime.MinValue, Find<DatePicker>(form, "m_DatePicker").Value);
+				Assert.True(control.SaveChanges());
+				Assert.DoesNotContain("date=", second.Text);
+			}
+		}
+
+		[Fact]
 		public void TimePickersFollowTheCulturesPatternAndActivitiesShowByName()
 		{
 			CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -170,6 +189,10 @@ namespace Calbelia.Pen.Tests
 						Find<TextBox>(form, "m_SubjectTextbox").Text = "Budget";
 						string said = TestDocument.CloseMessageBox(delegate { Find<Button>(form, "m_ApplyButton").PerformClick(); });
 						Assert.Contains("Impossible to save changes", said);
+						// OK stays open on what it could not save
+						said = TestDocument.CloseMessageBox(delegate { Find<Button>(form, "m_OkButton").PerformClick(); });
+						Assert.Contains("Impossible to save changes", said);
+						Assert.True(form.Visible);
 						if (spoil != "gone")
 						{
 							Assert.Equal("Project review", new LDocument(name).EditableEmbeddedTags.Subject);

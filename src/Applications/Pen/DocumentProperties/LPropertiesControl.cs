@@ -1110,7 +1110,13 @@ namespace Calbelia.Pen.DocumentProperties
 							}
 							catch
 							{
+								MessageBox.Show( LResManager.GetString( UIPackage.System, "EMImpossibleToSaveChanges" ),LResManager.GetString( UIPackage.General,"EMCaption" ), MessageBoxButtons.OK, MessageBoxIcon.Error );
 							}
+						}
+						else
+						{
+							// Nothing to write
+							saved = true;
 						}
 					}
 				}
@@ -1273,6 +1279,7 @@ namespace Calbelia.Pen.DocumentProperties
 					// Sometimes m_Doc is not valid (do not know why, since no do not have file names...), so always surround 
 					// a try/catch to avoid unhandled exceptions
 					LDocument.GetPreview( m_Doc.FileName, ref g, new Rectangle( 0, 0, m_PreviewPicture.Width, m_PreviewPicture.Height ) );
+					g.Dispose();
 					string[]	areas = m_Doc.Paper.GetAreas( "drawing" );
 					if( areas.Length > 0 )
 					{
@@ -1480,6 +1487,10 @@ namespace Calbelia.Pen.DocumentProperties
 				{
 					m_DueDatePicker.Value = m_DueDate;
 				}
+				else
+				{
+					m_DueDatePicker.Reset();
+				}
 			}
 			else
 			{
@@ -1498,6 +1509,10 @@ namespace Calbelia.Pen.DocumentProperties
 				if( m_CalendarDate != DateTime.MinValue )
 				{
 					m_DatePicker.Value = m_CalendarDate;
+				}
+				else
+				{
+					m_DatePicker.Reset();
 				}
 				m_StartTime = m_Doc.EditableEmbeddedTags.CalendarStartTime;
 				DateTime	startTime = new DateTime(DateTime.Now.Year,DateTime.Now.Month,DateTime.Now.Day,m_StartTime.Hour,m_StartTime.Minute,0);
@@ -1672,7 +1687,7 @@ namespace Calbelia.Pen.DocumentProperties
 		bool SaveToDoData()
 		{
 			bool	updated;
-			updated = true;
+			updated = false;
 			DateTime dueDate = m_DueDatePicker.Value;
 			if( dueDate != m_DueDate )
 			{
@@ -1689,7 +1704,7 @@ namespace Calbelia.Pen.DocumentProperties
 		bool SaveCalendarEntryData()
 		{
 			bool updated;
-			updated = true;
+			updated = false;
 
 			if( m_CalendarDate != m_DatePicker.Value )
 			{
