@@ -12,7 +12,7 @@ using Xunit;
 namespace Calbelia.Pen.Tests
 {
 	/// <summary>
-	/// The jobs of the dialog, opened as the application opens it
+	/// What the dialog does, opened as the application opens it
 	/// </summary>
 	public class LPropertiesFormTests
 	{

@@ -1091,7 +1091,6 @@ namespace Calbelia.Pen.DocumentProperties
 					else
 					{
 						bool	updated;
-						updated = false;
 						updated = SaveCommonData();
 						if ( SaveEmailData() )
 							updated = true;
